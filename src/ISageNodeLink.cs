@@ -1,0 +1,35 @@
+namespace SageInternal {
+    using Guid = System.Guid;
+    using UnityObject = UnityEngine.Object;
+    using ArgumentNullException = System.ArgumentNullException;
+
+    /// <summary>
+    /// Unlike nodes, slots and ports, a link has no Guid and no config. Its endpoints are get-only.
+    /// </summary>
+    public interface ISageNodeLink {
+        ISageNodePort Source {
+            get;
+        }
+
+        ISageNodePort Target {
+            get;
+        }
+
+        object Value {
+            get;
+        }
+
+        /// <summary>
+        /// The origin port is passed along with the value.
+        /// </summary>
+        bool SetValue(ISageNodePort origin, object value);
+
+        void Init();
+
+        void PostInit();
+
+        void OnGraphStatusChanged(SageStatus oldStatus, SageStatus newStatus);
+
+        bool IsActive();
+    }
+}
