@@ -6,4 +6,5 @@ namespace SageInternal {
     /// </summary>
     public delegate ISageLibrary RequestLibraryDebugStartDelegate(SageLibraryAsset libraryAsset, ISageLibrary library);
     public delegate bool RequestLibraryDebugStopDelegate(SageLibraryAsset libraryAsset, ISageLibrary library);
+    public delegate void SageApplyMovementDelegate(UnityEngine.GameObject target, UnityEngine.Vector3 movement, UnityEngine.Vector3 rotation);
 }

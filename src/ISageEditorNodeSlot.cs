@@ -1,0 +1,4 @@
+namespace SageInternal {
+    public interface ISageEditorNodeSlot {
+    }
+}

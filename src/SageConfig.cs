@@ -1,0 +1,16 @@
+namespace SageInternal {
+    public class SageLibraryConfig {
+    }
+
+    public class SageNodeConfig {
+    }
+
+    public class SageNodeSlotConfig {
+    }
+
+    public class SageNodePortConfig {
+    }
+
+    public class SageVariableConfig {
+    }
+}

@@ -1,0 +1,3 @@
+namespace SageInternal {
+    public delegate ISageGraph CreateGraphDelegate();
+}
