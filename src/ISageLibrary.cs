@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SerializableAttribute = System.SerializableAttribute;
-using UnityObject = UnityEngine.Object;
-using AttributeUsageAttribute = System.AttributeUsageAttribute;
-
 using UnityEngine;
 
 namespace SageInternal {

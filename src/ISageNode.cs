@@ -1,7 +1,6 @@
 namespace SageInternal {
     using System;
     using System.Collections.Generic;
-    using UnityObject = UnityEngine.Object;
 
     /// <summary>
     /// Nodes carry a Guid and own their slots; Editor is set-only, so the runtime side never reads

@@ -1,8 +1,4 @@
 namespace SageInternal {
-    using Guid = System.Guid;
-    using UnityObject = UnityEngine.Object;
-    using ArgumentNullException = System.ArgumentNullException;
-
     /// <summary>
     /// Unlike nodes, slots and ports, a link has no Guid and no config. Its endpoints are get-only.
     /// </summary>

@@ -1,7 +1,6 @@
 namespace SageInternal {
     using System;
     using System.Collections.Generic;
-    using UnityObject = UnityEngine.Object;
 
     /// <summary>
     /// Links is get-only, so its list object stays the same, though its contents can change.

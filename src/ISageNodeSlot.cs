@@ -1,9 +1,5 @@
 namespace SageInternal {
-    using System;
     using System.Collections.Generic;
-    using UnityObject = UnityEngine.Object;
-    using Debug = UnityEngine.Debug;
-    using ArgumentNullException = System.ArgumentNullException;
 
     /// <summary>
     /// Parent can be set, but Graph and Library are get-only.

@@ -1,12 +1,6 @@
 namespace SageInternal {
-    using System;
     using AnimationBlendMode = UnityEngine.AnimationBlendMode;
-    using UnityObject = UnityEngine.Object;
     using AnimationState = UnityEngine.AnimationState;
-    using Animation = UnityEngine.Animation;
-    using AnimationClip = UnityEngine.AnimationClip;
-    using GameObject = UnityEngine.GameObject;
-    using WrapMode = UnityEngine.WrapMode;
 
     /// <summary>
     /// Layer is fixed here, while BlendMode, StartActive and Parallel can be set.

@@ -1,6 +1,5 @@
 namespace SageInternal {
     using System;
-    using UnityObject = UnityEngine.Object;
 
     /// <summary>Called when a graph variable is changed.</summary>
     /// <param name="variableType">The type of the changed variable.</param>
