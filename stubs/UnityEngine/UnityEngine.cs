@@ -1,9 +1,6 @@
 // Stand-in for the Unity engine's UnityEngine assembly, so the library builds and runs outside
 // the engine. It holds the types that src/ names, with no members and no behaviour.
 namespace UnityEngine {
-    public class Object {
-    }
-
     public class GameObject {
     }
 
@@ -13,18 +10,9 @@ namespace UnityEngine {
     public class AnimationState {
     }
 
-    public class AnimationClip {
-    }
-
-    public class Debug {
-    }
-
     public struct Vector3 {
     }
 
     public enum AnimationBlendMode {
-    }
-
-    public enum WrapMode {
     }
 }
