@@ -65,13 +65,13 @@ namespace SageInternal {
         /// <summary>
         /// Blend graphs are found only by guid; state graphs below are found by guid or by name.
         /// </summary>
-        ISageBlendGraph FindBlendGraph(System.Guid guid);
+        ISageBlendGraph FindBlendGraph(Guid guid);
 
         void AddStateGraph(ISageStateGraph graph);
 
         void RemoveStateGraph(ISageStateGraph graph);
 
-        ISageStateGraph FindStateGraph(System.Guid guid);
+        ISageStateGraph FindStateGraph(Guid guid);
 
         ISageStateGraph FindStateGraph(string name);
 
@@ -80,7 +80,7 @@ namespace SageInternal {
         /// </summary>
         void AddVariable(ISageVariable variable);
 
-        ISageVariable FindVariable(System.Guid guid);
+        ISageVariable FindVariable(Guid guid);
 
         ISageVariable FindVariable(string name);
 
